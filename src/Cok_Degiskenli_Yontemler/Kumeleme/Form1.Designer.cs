@@ -1,0 +1,96 @@
+namespace Kumeleme
+{
+    partial class Form1
+    {
+        /// <summary>
+        /// Gerekli tasarımcı değişkeni.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Kullanılan tüm kaynakları temizler.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtNoktaSayisi = new System.Windows.Forms.TextBox();
+            this.btnRastgeleVeri = new System.Windows.Forms.Button();
+            this.btnKaydet = new System.Windows.Forms.Button();
+            this.btnYukle = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Location = new System.Drawing.Point(12, 12);
+            this.pictureBox1.Size = new System.Drawing.Size(840, 645);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(865, 15);
+            this.label1.Text = "Nokta Sayısı";
+            // 
+            // txtNoktaSayisi
+            // 
+            this.txtNoktaSayisi.Location = new System.Drawing.Point(960, 12);
+            // 
+            // btnRastgeleVeri
+            // 
+            this.btnRastgeleVeri.Location = new System.Drawing.Point(865, 40);
+            this.btnRastgeleVeri.Size = new System.Drawing.Size(195, 25);
+            this.btnRastgeleVeri.Text = "Rastgele Veri";
+            this.btnRastgeleVeri.Click += new System.EventHandler(this.btnRastgeleVeri_Click);
+            // 
+            // btnKaydet
+            // 
+            this.btnKaydet.Location = new System.Drawing.Point(865, 70);
+            this.btnKaydet.Size = new System.Drawing.Size(95, 25);
+            this.btnKaydet.Text = "Kaydet";
+            this.btnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
+            // 
+            // btnYukle
+            // 
+            this.btnYukle.Location = new System.Drawing.Point(965, 70);
+            this.btnYukle.Size = new System.Drawing.Size(95, 25);
+            this.btnYukle.Text = "Yükle";
+            this.btnYukle.Click += new System.EventHandler(this.btnYukle_Click);
+            // 
+            // Form1
+            // 
+            this.ClientSize = new System.Drawing.Size(1075, 670);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtNoktaSayisi);
+            this.Controls.Add(this.btnRastgeleVeri);
+            this.Controls.Add(this.btnKaydet);
+            this.Controls.Add(this.btnYukle);
+            this.Text = "Kümeleme";
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtNoktaSayisi;
+        private System.Windows.Forms.Button btnRastgeleVeri;
+        private System.Windows.Forms.Button btnKaydet;
+        private System.Windows.Forms.Button btnYukle;
+    }
+}

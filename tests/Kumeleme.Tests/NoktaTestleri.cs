@@ -1,0 +1,37 @@
+using System.Collections;
+using System.IO;
+using Xunit;
+
+namespace Kumeleme.Tests
+{
+    public class NoktaTestleri
+    {
+        [Theory]
+        [InlineData(true, 834)]
+        [InlineData(false, 637)]
+        public void RandomVeri_SinirlarIcindeDegerVerir(bool cevap, int ustSinir)
+        {
+            ArrayList degerler = new ArrayList();
+            new RandomVeri().Random_Deger_Atama(200, degerler, cevap);
+
+            Assert.Equal(200, degerler.Count);
+            Assert.All(degerler.ToArray(), d => Assert.InRange((int)d, 7, ustSinir));
+        }
+
+        [Fact]
+        public void Donusturme_YazilanSayilarAyniGeriOkunur()
+        {
+            ArrayList yazilan = new ArrayList { 8, 834, 415 };
+            MemoryStream akis = new MemoryStream();
+            StreamWriter yazici = new StreamWriter(akis);
+            Donusturme.Text_ArrayList_Donusturme(yazilan, yazici);
+            yazici.Flush();
+            akis.Position = 0;
+
+            ArrayList okunan = new ArrayList();
+            Donusturme.Text_ArrayList_Donusturme(okunan, new StreamReader(akis));
+
+            Assert.Equal(yazilan.ToArray(), okunan.ToArray());
+        }
+    }
+}
