@@ -27,10 +27,10 @@ namespace Kumeleme
                     veriNoktalari[i, j] = -1;
                 }
 
-                yeniDegerX = degerX / noktaSayisi;
+                yeniDegerX = noktaSayisi == 0 ? Convert.ToDouble(eskikumemerkeziX[i]) : degerX / noktaSayisi;
                 yenikumemerkeziX.Add(yeniDegerX);
 
-                yeniDegerY = degerY / noktaSayisi;
+                yeniDegerY = noktaSayisi == 0 ? Convert.ToDouble(eskikumemerkeziY[i]) : degerY / noktaSayisi;
                 yenikumemerkeziY.Add(yeniDegerY);
 
                 noktaSayisi = 0;

@@ -29,6 +29,10 @@ namespace Kumeleme
             this.btnRastgeleVeri = new System.Windows.Forms.Button();
             this.btnKaydet = new System.Windows.Forms.Button();
             this.btnYukle = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtKumeSayisi = new System.Windows.Forms.TextBox();
+            this.btnKumele = new System.Windows.Forms.Button();
+            this.lblIterasyon = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -68,6 +72,28 @@ namespace Kumeleme
             this.btnYukle.Text = "Yükle";
             this.btnYukle.Click += new System.EventHandler(this.btnYukle_Click);
             // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(865, 125);
+            this.label2.Text = "Küme Sayısı";
+            // 
+            // txtKumeSayisi
+            // 
+            this.txtKumeSayisi.Location = new System.Drawing.Point(960, 122);
+            // 
+            // btnKumele
+            // 
+            this.btnKumele.Location = new System.Drawing.Point(865, 150);
+            this.btnKumele.Size = new System.Drawing.Size(195, 25);
+            this.btnKumele.Text = "Kümele";
+            this.btnKumele.Click += new System.EventHandler(this.btnKumele_Click);
+            // 
+            // lblIterasyon
+            // 
+            this.lblIterasyon.AutoSize = true;
+            this.lblIterasyon.Location = new System.Drawing.Point(865, 185);
+            // 
             // Form1
             // 
             this.ClientSize = new System.Drawing.Size(1075, 670);
@@ -77,6 +103,10 @@ namespace Kumeleme
             this.Controls.Add(this.btnRastgeleVeri);
             this.Controls.Add(this.btnKaydet);
             this.Controls.Add(this.btnYukle);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txtKumeSayisi);
+            this.Controls.Add(this.btnKumele);
+            this.Controls.Add(this.lblIterasyon);
             this.Text = "Kümeleme";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
@@ -92,5 +122,9 @@ namespace Kumeleme
         private System.Windows.Forms.Button btnRastgeleVeri;
         private System.Windows.Forms.Button btnKaydet;
         private System.Windows.Forms.Button btnYukle;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtKumeSayisi;
+        private System.Windows.Forms.Button btnKumele;
+        private System.Windows.Forms.Label lblIterasyon;
     }
 }

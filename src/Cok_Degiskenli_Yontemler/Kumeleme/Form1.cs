@@ -15,6 +15,10 @@ namespace Kumeleme
         ArrayList eskiKumeMerkeziX = new ArrayList();
         ArrayList eskiKumeMerkeziY = new ArrayList();
         RandomVeri RandomVeri = new RandomVeri();
+        Iterasyon Iterasyon = new Iterasyon();
+        //Son kümelemenin sonucu; null ise gösterilen bir kümeleme yok.
+        int[,] eskiVeriNoktalari;
+        Color[] renkler = { Color.Red, Color.Blue, Color.Green, Color.Orange, Color.Purple, Color.Brown, Color.Magenta, Color.Teal };
 
         public Form1()
         {
@@ -33,16 +37,42 @@ namespace Kumeleme
             return false;
         }
 
+        private Color Nokta_Rengi(int j)
+        {
+            //eskiVeriNoktalari[i, j] -1 değilse j. nokta i. kümededir.
+            for (int i = 0; eskiVeriNoktalari != null && i < eskiVeriNoktalari.GetLength(0); i++)
+            {
+                if (eskiVeriNoktalari[i, j] != -1)
+                {
+                    return renkler[i % renkler.Length];
+                }
+            }
+            return Color.Black;
+        }
+
         private void Noktalari_Ciz()
         {
-            //Noktaları beyaz resmin üstüne (x, y) pikseline birebir küçük birer nokta olarak çiziyorum.
+            //Noktaları beyaz resmin üstüne (x, y) pikseline birebir küçük birer nokta olarak,
+            //kümeleme varsa kümelerinin renginde, küme merkezlerini de daha büyük birer kare olarak çiziyorum.
             Bitmap resim = new Bitmap(pictureBox1.Width, pictureBox1.Height);
             using (Graphics g = Graphics.FromImage(resim))
             {
                 g.Clear(Color.White);
                 for (int j = 0; j < elemanX.Count; j++)
                 {
-                    g.FillEllipse(Brushes.Black, Convert.ToInt32(elemanX[j]) - 2, Convert.ToInt32(elemanY[j]) - 2, 5, 5);
+                    using (SolidBrush firca = new SolidBrush(Nokta_Rengi(j)))
+                    {
+                        g.FillEllipse(firca, Convert.ToInt32(elemanX[j]) - 2, Convert.ToInt32(elemanY[j]) - 2, 5, 5);
+                    }
+                }
+                for (int i = 0; eskiVeriNoktalari != null && i < yeniKumeMerkeziX.Count; i++)
+                {
+                    float x = Convert.ToSingle(yeniKumeMerkeziX[i]) - 6, y = Convert.ToSingle(yeniKumeMerkeziY[i]) - 6;
+                    using (SolidBrush firca = new SolidBrush(renkler[i % renkler.Length]))
+                    {
+                        g.FillRectangle(firca, x, y, 12, 12);
+                    }
+                    g.DrawRectangle(Pens.Black, x, y, 12, 12);
                 }
             }
             pictureBox1.Image = resim;
@@ -60,6 +90,8 @@ namespace Kumeleme
             elemanY.Clear();
             RandomVeri.Random_Deger_Atama(noktaSayisi, elemanX, true);
             RandomVeri.Random_Deger_Atama(noktaSayisi, elemanY, false);
+            eskiVeriNoktalari = null;
+            lblIterasyon.Text = "";
             Noktalari_Ciz();
         }
 
@@ -92,6 +124,34 @@ namespace Kumeleme
             {
                 Donusturme.Text_ArrayList_Donusturme(elemanY, okuyucu);
             }
+            eskiVeriNoktalari = null;
+            lblIterasyon.Text = "";
+            Noktalari_Ciz();
+        }
+
+        private void btnKumele_Click(object sender, EventArgs e)
+        {
+            //Küme merkezlerine RandomVeri ile başlangıç değeri verip Iterasyon ile K-means'i çalıştırıyorum.
+            int kumeSayisi;
+            if (elemanX.Count == 0)
+            {
+                MessageBox.Show("Önce nokta üretin ya da yükleyin.");
+                return;
+            }
+            if (!Sayi_Okuma(txtKumeSayisi, "Küme Sayısı", out kumeSayisi))
+            {
+                return;
+            }
+            yeniKumeMerkeziX.Clear();
+            yeniKumeMerkeziY.Clear();
+            eskiKumeMerkeziX.Clear();
+            eskiKumeMerkeziY.Clear();
+            RandomVeri.Random_Deger_Atama(kumeSayisi, yeniKumeMerkeziX, true);
+            RandomVeri.Random_Deger_Atama(kumeSayisi, yeniKumeMerkeziY, false);
+            int[,] yeniVeriNoktalari = new int[kumeSayisi, elemanX.Count];
+            eskiVeriNoktalari = new int[kumeSayisi, elemanX.Count];
+            Iterasyon.Iterasyon_Hesaplamasi(yeniVeriNoktalari, eskiVeriNoktalari, elemanX, elemanY, yeniKumeMerkeziX, yeniKumeMerkeziY, eskiKumeMerkeziX, eskiKumeMerkeziY);
+            lblIterasyon.Text = "İterasyon Sayısı: " + Iterasyon.iterasyonDegeri;
             Noktalari_Ciz();
         }
     }
