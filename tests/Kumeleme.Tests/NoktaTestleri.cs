@@ -33,5 +33,17 @@ namespace Kumeleme.Tests
 
             Assert.Equal(yazilan.ToArray(), okunan.ToArray());
         }
+
+        [Fact]
+        public void K_nn_EnYakinKNoktayiYakindanUzagaVerir()
+        {
+            ArrayList veriX = new ArrayList { 100, 10, 50, 12, 300 };
+            ArrayList veriY = new ArrayList { 100, 10, 50, 15, 300 };
+            int[] degerler = new int[3];
+
+            new K_nn().EnYakinKomsu(10, 12, 3, veriX, veriY, degerler);
+
+            Assert.Equal(new[] { 1, 3, 2 }, degerler);
+        }
     }
 }

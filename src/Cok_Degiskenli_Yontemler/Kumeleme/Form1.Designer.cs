@@ -2,23 +2,6 @@ namespace Kumeleme
 {
     partial class Form1
     {
-        /// <summary>
-        /// Gerekli tasarımcı değişkeni.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Kullanılan tüm kaynakları temizler.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -33,69 +16,45 @@ namespace Kumeleme
             this.txtKumeSayisi = new System.Windows.Forms.TextBox();
             this.btnKumele = new System.Windows.Forms.Button();
             this.lblIterasyon = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtKomsuSayisi = new System.Windows.Forms.TextBox();
+            this.lstKomsular = new System.Windows.Forms.ListBox();
             this.SuspendLayout();
-            // 
-            // pictureBox1
-            // 
             this.pictureBox1.Location = new System.Drawing.Point(12, 12);
             this.pictureBox1.Size = new System.Drawing.Size(840, 645);
-            // 
-            // label1
-            // 
+            this.pictureBox1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseClick);
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(865, 15);
             this.label1.Text = "Nokta Sayısı";
-            // 
-            // txtNoktaSayisi
-            // 
             this.txtNoktaSayisi.Location = new System.Drawing.Point(960, 12);
-            // 
-            // btnRastgeleVeri
-            // 
             this.btnRastgeleVeri.Location = new System.Drawing.Point(865, 40);
             this.btnRastgeleVeri.Size = new System.Drawing.Size(195, 25);
             this.btnRastgeleVeri.Text = "Rastgele Veri";
             this.btnRastgeleVeri.Click += new System.EventHandler(this.btnRastgeleVeri_Click);
-            // 
-            // btnKaydet
-            // 
             this.btnKaydet.Location = new System.Drawing.Point(865, 70);
             this.btnKaydet.Size = new System.Drawing.Size(95, 25);
             this.btnKaydet.Text = "Kaydet";
             this.btnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
-            // 
-            // btnYukle
-            // 
             this.btnYukle.Location = new System.Drawing.Point(965, 70);
             this.btnYukle.Size = new System.Drawing.Size(95, 25);
             this.btnYukle.Text = "Yükle";
             this.btnYukle.Click += new System.EventHandler(this.btnYukle_Click);
-            // 
-            // label2
-            // 
             this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(865, 125);
             this.label2.Text = "Küme Sayısı";
-            // 
-            // txtKumeSayisi
-            // 
             this.txtKumeSayisi.Location = new System.Drawing.Point(960, 122);
-            // 
-            // btnKumele
-            // 
             this.btnKumele.Location = new System.Drawing.Point(865, 150);
             this.btnKumele.Size = new System.Drawing.Size(195, 25);
             this.btnKumele.Text = "Kümele";
             this.btnKumele.Click += new System.EventHandler(this.btnKumele_Click);
-            // 
-            // lblIterasyon
-            // 
             this.lblIterasyon.AutoSize = true;
             this.lblIterasyon.Location = new System.Drawing.Point(865, 185);
-            // 
-            // Form1
-            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(865, 225);
+            this.label3.Text = "Komşu Sayısı";
+            this.txtKomsuSayisi.Location = new System.Drawing.Point(960, 222);
+            this.lstKomsular.Location = new System.Drawing.Point(865, 250);
+            this.lstKomsular.Size = new System.Drawing.Size(195, 407);
             this.ClientSize = new System.Drawing.Size(1075, 670);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.label1);
@@ -107,11 +66,12 @@ namespace Kumeleme
             this.Controls.Add(this.txtKumeSayisi);
             this.Controls.Add(this.btnKumele);
             this.Controls.Add(this.lblIterasyon);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.txtKomsuSayisi);
+            this.Controls.Add(this.lstKomsular);
             this.Text = "Kümeleme";
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
-
         }
 
         #endregion
@@ -126,5 +86,8 @@ namespace Kumeleme
         private System.Windows.Forms.TextBox txtKumeSayisi;
         private System.Windows.Forms.Button btnKumele;
         private System.Windows.Forms.Label lblIterasyon;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox txtKomsuSayisi;
+        private System.Windows.Forms.ListBox lstKomsular;
     }
 }

@@ -16,6 +16,7 @@ namespace Kumeleme
         ArrayList eskiKumeMerkeziY = new ArrayList();
         RandomVeri RandomVeri = new RandomVeri();
         Iterasyon Iterasyon = new Iterasyon();
+        K_nn K_nn = new K_nn();
         //Son kümelemenin sonucu; null ise gösterilen bir kümeleme yok.
         int[,] eskiVeriNoktalari;
         Color[] renkler = { Color.Red, Color.Blue, Color.Green, Color.Orange, Color.Purple, Color.Brown, Color.Magenta, Color.Teal };
@@ -153,6 +154,34 @@ namespace Kumeleme
             Iterasyon.Iterasyon_Hesaplamasi(yeniVeriNoktalari, eskiVeriNoktalari, elemanX, elemanY, yeniKumeMerkeziX, yeniKumeMerkeziY, eskiKumeMerkeziX, eskiKumeMerkeziY);
             lblIterasyon.Text = "İterasyon Sayısı: " + Iterasyon.iterasyonDegeri;
             Noktalari_Ciz();
+        }
+
+        private void pictureBox1_MouseClick(object sender, MouseEventArgs e)
+        {
+            //Tıklanan noktanın en yakın k komşusunu K_nn ile bulup ona çizgiyle bağlıyor, yakından uzağa listeliyorum.
+            int komsuSayisi;
+            if (!Sayi_Okuma(txtKomsuSayisi, "Komşu Sayısı", out komsuSayisi))
+            {
+                return;
+            }
+            if (komsuSayisi > elemanX.Count)
+            {
+                MessageBox.Show("Komşu Sayısı nokta sayısından büyük olamaz.");
+                return;
+            }
+            int[] degerler = new int[komsuSayisi];
+            K_nn.EnYakinKomsu(e.X, e.Y, komsuSayisi, elemanX, elemanY, degerler);
+            Noktalari_Ciz();
+            lstKomsular.Items.Clear();
+            using (Graphics g = Graphics.FromImage(pictureBox1.Image))
+            {
+                foreach (int j in degerler)
+                {
+                    g.DrawLine(Pens.Black, e.X, e.Y, Convert.ToInt32(elemanX[j]), Convert.ToInt32(elemanY[j]));
+                    lstKomsular.Items.Add(j + ": (" + elemanX[j] + ", " + elemanY[j] + ")");
+                }
+                g.FillEllipse(Brushes.Black, e.X - 5, e.Y - 5, 11, 11);
+            }
         }
     }
 }
