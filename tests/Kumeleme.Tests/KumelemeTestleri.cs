@@ -55,5 +55,18 @@ namespace Kumeleme.Tests
             Assert.Equal(830.0, yeniKumeMerkeziX[2]);
             Assert.Equal(630.0, yeniKumeMerkeziY[2]);
         }
+
+        [Fact]
+        public void Iterasyon_IkiMerkezeEsitUzakNoktaTekKumeyeGirer()
+        {
+            elemanX = new ArrayList { 10, 30, 20 };
+            elemanY = new ArrayList { 10, 10, 10 };
+            ArrayList yeniKumeMerkeziX = new ArrayList { 10, 30 };
+
+            int[,] eskiVeriNoktalari = Kumele(yeniKumeMerkeziX, new ArrayList { 10, 10 });
+
+            Assert.Equal(-1, eskiVeriNoktalari[1, 2]);
+            Assert.Equal(new object[] { 15.0, 30.0 }, yeniKumeMerkeziX.ToArray());
+        }
     }
 }

@@ -44,6 +44,11 @@ namespace Kumeleme.Tests
             new K_nn().EnYakinKomsu(10, 12, 3, veriX, veriY, degerler);
 
             Assert.Equal(new[] { 1, 3, 2 }, degerler);
+
+            //Tıklanan yere eşit uzaklıktaki iki noktanın ikisi de verilir.
+            degerler = new int[2];
+            new K_nn().EnYakinKomsu(100, 100, 2, new ArrayList { 90, 110 }, new ArrayList { 100, 100 }, degerler);
+            Assert.Equal(new[] { 0, 1 }, degerler);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Kumeleme
             {
                 for (int j = 0; j < mesafeYeni.Length; j++)
                 {
-                    if (mesafeEski[i] == mesafeYeni[j])
+                    if (mesafeEski[i] == mesafeYeni[j] && Array.IndexOf(deger, j, 0, i) < 0)
                     {
                         deger[i] = j;
                         break;

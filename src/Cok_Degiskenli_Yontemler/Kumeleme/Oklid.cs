@@ -45,7 +45,7 @@ namespace Kumeleme
             Array.Sort(yV);            
             for (int i = 0; i < eV.Length; i++)
             {
-                if (yV[0] == eV[i])
+                if (yV[0] == eV[i] && Array.IndexOf(eV, yV[0]) == i)
                 {
                     yeniVeri[i, a] = a;
                     eskiVeri[i, a] = a;
