@@ -55,13 +55,13 @@ namespace Kumeleme
                 sonuc = 0;
             }
         }
-        private void YakinOlanlariSecme(int yakinlik, double[] mesafeEski, double[] mesafeYeni , int[] deger)
+        private void YakinOlanlariSecme(int yakinlik, double[] mesafeYeni, double[] mesafeEski , int[] deger)
         {
             for (int i = 0; i < yakinlik; i++)
             {
-                for (int j = 0; j < mesafeYeni.Length; j++)
+                for (int j = 0; j < mesafeEski.Length; j++)
                 {
-                    if (mesafeEski[i] == mesafeYeni[j] && Array.IndexOf(deger, j, 0, i) < 0)
+                    if (mesafeYeni[i] == mesafeEski[j] && Array.IndexOf(deger, j, 0, i) < 0)
                     {
                         deger[i] = j;
                         break;
