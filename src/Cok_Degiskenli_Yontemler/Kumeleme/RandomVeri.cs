@@ -5,11 +5,11 @@ namespace Kumeleme
 {
     class RandomVeri
     {
-        private int x;
-        private double y;
+        private int sayi;
+        private double carpan;
         private int degerX, degerY, deger;
         Random intDeger = new Random();
-        public void Random_Deger_Atama(int kumeSayisi, ArrayList kMX, bool cevap)
+        public void Random_Deger_Atama(int kumeSayisi, ArrayList liste, bool cevap)
         {
             //Küme merkezlerine 20 ile üst sınır arasında random bir değer seçip 0.37513 ile çarparak atıyorum.
             //Üst sınır x için 2225, y için 1700.
@@ -24,11 +24,11 @@ namespace Kumeleme
             {
                 deger = degerY;
             }
-            y = 0.37513;
+            carpan = 0.37513;
             for (int i = 0; i < kumeSayisi; i++)
             {
-                x = intDeger.Next(20, deger);
-                kMX.Add(Convert.ToInt32(x * y));
+                sayi = intDeger.Next(20, deger);
+                liste.Add(Convert.ToInt32(sayi * carpan));
             }
         }
     }
