@@ -7,26 +7,26 @@ namespace Kumeleme
 {
     static class Donusturme
     {
-        public static void Text_ArrayList_Donusturme(ArrayList a, StreamWriter b)
+        public static void Text_ArrayList_Donusturme(ArrayList liste, StreamWriter yazici)
         {
             //ArrayList'teki değerlerin satır satır dosyaya yazıldığı metot
-            foreach (var item in a)
+            foreach (var item in liste)
             {
-                b.WriteLine(item);
+                yazici.WriteLine(item);
             }
         }
 
-        public static void Text_ArrayList_Donusturme(ArrayList a, StreamReader b)
+        public static void Text_ArrayList_Donusturme(ArrayList liste, StreamReader okuyucu)
         {
             //Dosyadaki satırları sayıya çevirip ArrayListe aktarmak için yazdığım metot
             string satir = "";
             while (satir != null)
             {
-                satir = b.ReadLine();
+                satir = okuyucu.ReadLine();
 
                 if (satir != null)
                 {
-                    a.Add(Convert.ToInt32(satir));
+                    liste.Add(Convert.ToInt32(satir));
                 }
             }
             satir = "";
