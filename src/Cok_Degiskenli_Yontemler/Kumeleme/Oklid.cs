@@ -38,7 +38,7 @@ namespace Kumeleme
                 Oklid_Mesafe_Deger(yeniYerler, eskiYerler, yeniDizi, eskiDizi, i);
             }
         }
-        private void Oklid_Mesafe_Deger(int[,] yeniVeri, int[,] eskiVeri, double[] yV, double[] eV, int a)
+        private void Oklid_Mesafe_Deger(int[,] yeniVeri, int[,] eskiVeri, double[] yV, double[] eV, int indis)
         {
             /*yeni değeri eski değerle kaydırmak değerleri küme olarak gruplamada kolaylık sağlıyor. Bu iterasyona yarıyor*/
             //En küçük mesafeye sahip kümeye elemanın indisini, diğer kümelere -1 yazarak 2 boyutlu yerler dizisine kaydediyorum.
@@ -47,13 +47,13 @@ namespace Kumeleme
             {
                 if (yV[0] == eV[i] && Array.IndexOf(eV, yV[0]) == i)
                 {
-                    yeniVeri[i, a] = a;
-                    eskiVeri[i, a] = a;
+                    yeniVeri[i, indis] = indis;
+                    eskiVeri[i, indis] = indis;
                 }
                 else
                 {
-                    yeniVeri[i, a] = -1;
-                    eskiVeri[i, a] = -1;
+                    yeniVeri[i, indis] = -1;
+                    eskiVeri[i, indis] = -1;
                 }
             }
         }
